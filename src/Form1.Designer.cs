@@ -399,7 +399,7 @@ namespace PPOperator_ver2_00
             // 
             this.Sound_SKYLINER.AutoSize = true;
             this.Sound_SKYLINER.Font = new System.Drawing.Font("MS UI Gothic", 10F);
-            this.Sound_SKYLINER.Location = new System.Drawing.Point(3, 280);
+            this.Sound_SKYLINER.Location = new System.Drawing.Point(3, 300);
             this.Sound_SKYLINER.Name = "Sound_SKYLINER";
             this.Sound_SKYLINER.Size = new System.Drawing.Size(201, 18);
             this.Sound_SKYLINER.TabIndex = 27;

@@ -176,7 +176,8 @@ namespace PPOperator_ver2_00
         /// <summary>
         /// Sends one 0 byte, then the low byte of the debounce value, then the low byte of the
         /// sound code, and waits for a 255, 253, result reply. It returns the result byte, -3 when
-        /// the value is out of range, or 2 on timeout. Datasend_Click runs it on a worker thread.
+        /// the value is out of range, -2 when no running sound is chosen, or 2 on timeout.
+        /// Datasend_Click runs it on a worker thread.
         /// </summary>
         private int Serial()
         {
@@ -185,6 +186,7 @@ namespace PPOperator_ver2_00
             // range check keeps the value within one byte; the control itself is limited to 1 to
             // 254.
             if (Chat < 1 || Chat > 255) return -3;
+            if (Sound == 0) return -2;
             byte[] A = BitConverter.GetBytes(0);
             byte[] B = BitConverter.GetBytes(Chat);
             byte[] C = BitConverter.GetBytes(Sound);
