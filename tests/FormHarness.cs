@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
@@ -20,7 +21,7 @@ namespace Tests
     sealed class FormHarness : IDisposable
     {
         public readonly Form1 Form = new Form1();
-        public readonly System.Collections.Generic.List<string> Messages = new System.Collections.Generic.List<string>();
+        public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.OK;
         readonly System.Windows.Forms.Timer boxWatcher = new System.Windows.Forms.Timer { Interval = 20 };
 
