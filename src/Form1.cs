@@ -67,7 +67,15 @@ namespace PPOperator_ver2_00
 
                 if (!serialPort1.IsOpen)
                 {
-                    serialPort1.Open();
+                    // A port that is in use or was unplugged after it was listed cannot be opened;
+                    // that counts as a failure below.
+                    try
+                    {
+                        serialPort1.Open();
+                    }
+                    catch (Exception)
+                    {
+                    }
 
                     if (serialPort1.IsOpen)
                     {
@@ -78,6 +86,7 @@ namespace PPOperator_ver2_00
                     {
                         MessageBox.Show(serialPort1.PortName.ToString() + "との接続に失敗しました");
                         Connect.Enabled = true;
+                        comboBox1.Enabled = true;
                     }
                 }
             }
@@ -96,23 +105,28 @@ namespace PPOperator_ver2_00
         /// </summary>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            if (serialPort1.BytesToRead < 5)
-                return;
-
-            // A first byte other than 255 is consumed and dropped, so the reader resynchronises
-            // one byte per event until it lines up on a frame start.
-            if (serialPort1.ReadByte() != 255)
-                return;
-
-            // Only marker 254 is a status frame. Any other second byte is consumed and the rest of
-            // that frame is left for the next event.
-            if (serialPort1.ReadByte() == 254)
+            // Serial and Zmas wait for their replies on the same port, so a frame is read only while
+            // neither of them holds the port.
+            lock (serialPort1)
             {
-                mascon = serialPort1.ReadByte();
-                spd1 = serialPort1.ReadByte();
-                spd2 = serialPort1.ReadByte();
+                if (serialPort1.BytesToRead < 5)
+                    return;
+
+                // A first byte other than 255 is consumed and dropped, so the reader resynchronises
+                // one byte per event until it lines up on a frame start.
+                if (serialPort1.ReadByte() != 255)
+                    return;
+
+                // Only marker 254 is a status frame. Any other second byte is consumed and the rest of
+                // that frame is left for the next event.
+                if (serialPort1.ReadByte() == 254)
+                {
+                    mascon = serialPort1.ReadByte();
+                    spd1 = serialPort1.ReadByte();
+                    spd2 = serialPort1.ReadByte();
+                }
+                else return;
             }
-            else return;
 
             // Speed arrives as two bytes that are added, not shifted, so the displayed range is 0
             // to 510. For example, 255 and 45 show as 300.
@@ -181,7 +195,8 @@ namespace PPOperator_ver2_00
         /// </summary>
         private int Serial()
         {
-            Chat = (int)Chatnumber.Value;
+            // The control belongs to the UI thread, so its value is read there.
+            Chat = (int)(decimal)Chatnumber.Invoke(new Func<decimal>(() => Chatnumber.Value));
             // BitConverter gives little-endian bytes on Windows, so element 0 is the low byte. The
             // range check keeps the value within one byte; the control itself is limited to 1 to
             // 254.
@@ -191,34 +206,44 @@ namespace PPOperator_ver2_00
             byte[] B = BitConverter.GetBytes(Chat);
             byte[] C = BitConverter.GetBytes(Sound);
 
-            // Old status frames are dropped so that the reply search does not start inside one.
-            // Frames that arrive during the wait can still cause the three bytes to be sent again.
-            serialPort1.DiscardInBuffer();
-
-            int time, dat;
-
-            try
+            // The status frame reader waits while the reply is awaited, so it cannot take its bytes.
+            lock (serialPort1)
             {
-                serialPort1.Write(A, 0, 1);
-                serialPort1.Write(B, 0, 1);
-                serialPort1.Write(C, 0, 1);
+                // Old status frames are dropped so that the reply search does not start inside one.
+                // Frames that arrive during the wait can still cause the three bytes to be sent again.
+                serialPort1.DiscardInBuffer();
 
-                // The loop spins without sleeping, so the limit is 100000 polls, not a fixed time.
-                // Its real duration depends on CPU speed.
-                for (time = 1; true; time++)
+                int time, dat;
+
+                try
                 {
-                    if (time > 100000) throw new TimeoutException();
+                    serialPort1.Write(A, 0, 1);
+                    serialPort1.Write(B, 0, 1);
+                    serialPort1.Write(C, 0, 1);
 
-                    // Each pass that sees three or more bytes but no 255, 253 header consumes one
-                    // or two bytes and sends the whole command again.
-                    if (serialPort1.BytesToRead >= 3)
+                    // The loop spins without sleeping, so the limit is 100000 polls, not a fixed time.
+                    // Its real duration depends on CPU speed.
+                    for (time = 1; true; time++)
                     {
-                        if ((serialPort1.ReadByte() == 255))
+                        if (time > 100000) throw new TimeoutException();
+
+                        // Each pass that sees three or more bytes but no 255, 253 header consumes one
+                        // or two bytes and sends the whole command again.
+                        if (serialPort1.BytesToRead >= 3)
                         {
-                            if (serialPort1.ReadByte() == 253)
+                            if ((serialPort1.ReadByte() == 255))
                             {
-                                dat = serialPort1.ReadByte();
-                                break;
+                                if (serialPort1.ReadByte() == 253)
+                                {
+                                    dat = serialPort1.ReadByte();
+                                    break;
+                                }
+                                else
+                                {
+                                    serialPort1.Write(A, 0, 1);
+                                    serialPort1.Write(B, 0, 1);
+                                    serialPort1.Write(C, 0, 1);
+                                }
                             }
                             else
                             {
@@ -227,21 +252,15 @@ namespace PPOperator_ver2_00
                                 serialPort1.Write(C, 0, 1);
                             }
                         }
-                        else
-                        {
-                            serialPort1.Write(A, 0, 1);
-                            serialPort1.Write(B, 0, 1);
-                            serialPort1.Write(C, 0, 1);
-                        }
                     }
                 }
-            }
-            catch (TimeoutException)
-            {
-                dat = 2;
-            }
+                catch (TimeoutException)
+                {
+                    dat = 2;
+                }
 
-            return dat;
+                return dat;
+            }
         }
 
         /// <summary>
@@ -264,20 +283,30 @@ namespace PPOperator_ver2_00
                     serialPort1.Write(BitConverter.GetBytes(255), 0, 1);
                     if (type == -1)
                     {
-                        serialPort1.Write(BitConverter.GetBytes(254), 0, 1);
-                        // This uses the same busy-poll limit as Serial. The 254 confirmation hides
-                        // the "in use" labels; a timeout hides them as well.
-                        for (time = 1; true; time++)
+                        // As in Serial, the status frame reader waits until the confirmation is read.
+                        lock (serialPort1)
                         {
-                            if (time > 100000) throw new TimeoutException();
-
-                            if (serialPort1.BytesToRead >= 3)
+                            serialPort1.Write(BitConverter.GetBytes(254), 0, 1);
+                            // This uses the same busy-poll limit as Serial. The 254 confirmation hides
+                            // the "in use" labels; a timeout hides them as well.
+                            for (time = 1; true; time++)
                             {
-                                if ((serialPort1.ReadByte() == 255))
+                                if (time > 100000) throw new TimeoutException();
+
+                                if (serialPort1.BytesToRead >= 3)
                                 {
-                                    if (serialPort1.ReadByte() == 253)
+                                    if ((serialPort1.ReadByte() == 255))
                                     {
-                                        if (serialPort1.ReadByte() == 254) break;
+                                        if (serialPort1.ReadByte() == 253)
+                                        {
+                                            if (serialPort1.ReadByte() == 254) break;
+                                            else
+                                            {
+                                                serialPort1.Write(BitConverter.GetBytes(0), 0, 1);
+                                                serialPort1.Write(BitConverter.GetBytes(255), 0, 1);
+                                                serialPort1.Write(BitConverter.GetBytes(254), 0, 1);
+                                            }
+                                        }
                                         else
                                         {
                                             serialPort1.Write(BitConverter.GetBytes(0), 0, 1);
@@ -292,16 +321,10 @@ namespace PPOperator_ver2_00
                                         serialPort1.Write(BitConverter.GetBytes(254), 0, 1);
                                     }
                                 }
-                                else
-                                {
-                                    serialPort1.Write(BitConverter.GetBytes(0), 0, 1);
-                                    serialPort1.Write(BitConverter.GetBytes(255), 0, 1);
-                                    serialPort1.Write(BitConverter.GetBytes(254), 0, 1);
-                                }
                             }
+                            Zusing.Visible = false;
+                            ZUIKIusing.Visible = false;
                         }
-                        Zusing.Visible = false;
-                        ZUIKIusing.Visible = false;
                     }
                     else serialPort1.Write(D, 0, 1);
                 }
@@ -557,6 +580,7 @@ namespace PPOperator_ver2_00
             {
                 // When no device is found, _joy stays null and the Guid stays empty, so each later
                 // tick calls this method again.
+                di.Dispose();
                 return;
             }
             try

@@ -16,7 +16,7 @@ namespace SharpDX.DirectInput
         public Guid InstanceGuid { get; internal set; }
     }
 
-    public class DirectInput
+    public class DirectInput : IDisposable
     {
         internal static readonly Guid MasconGuid = new Guid("5a7c0b2e-3d1f-4e6a-9b80-0f0d0c100001");
 
@@ -27,6 +27,8 @@ namespace SharpDX.DirectInput
                 devices.Add(new DeviceInstance { InstanceGuid = MasconGuid });
             return devices;
         }
+
+        public void Dispose() { }
     }
 
     public class JoystickState

@@ -76,6 +76,18 @@ namespace Tests
             }
         }
 
+        /// <summary>Raises SerialPort.DataReceived, which Mono never raises, as Windows does.</summary>
+        public void RaiseDataReceived()
+        {
+            var port = Get<System.IO.Ports.SerialPort>("serialPort1");
+            port.GetType().GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new[] { dataReceived.GetType() }, null).Invoke(port, new object[] { dataReceived });
+        }
+
+        static readonly object dataReceived = typeof(System.IO.Ports.SerialDataReceivedEventArgs)
+            .GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.IO.Ports.SerialData) }, null)
+            .Invoke(new object[] { System.IO.Ports.SerialData.Chars });
+
         public void WaitForMessage(string text) => WaitFor(() => Messages.Contains(text), "the message " + text);
 
         /// <summary>Opens the drop-down, chooses the cable's port and clicks 接続.</summary>

@@ -8,13 +8,14 @@ namespace Tests
 {
     /// <summary>
     /// The test's side of the virtual serial cable (tests/run.sh): it plays the power pack, keeping
-    /// every byte that the program sends. It answers a release (0, 255, 254) with 255, 253, 254,
-    /// and the settings (0, CHAT, SOUND) with SettingsAnswer, or not at all while that is null.
+    /// every byte that the program sends. It answers a release (0, 255, 254) with ReleaseAnswer
+    /// (255, 253, 254 after Reset), and the settings (0, CHAT, SOUND) with SettingsAnswer, or not
+    /// at all while that is null.
     /// </summary>
     static class Pack
     {
         public const string ProgramPort = "/dev/ttyACM0";
-        public static volatile byte[] SettingsAnswer;
+        public static volatile byte[] SettingsAnswer, ReleaseAnswer;
         static readonly List<byte> received = new List<byte>();
         static readonly FileStream output;
 
@@ -29,16 +30,19 @@ namespace Tests
         public static void Reset()
         {
             SettingsAnswer = null;
+            ReleaseAnswer = new byte[] { 255, 253, 254 };
             lock (received) received.Clear();
         }
 
         public static byte[] Received { get { lock (received) return received.ToArray(); } }
 
-        public static bool HasReceived(params byte[] command)
+        public static bool HasReceived(params byte[] command) => TimesReceived(command) > 0;
+
+        public static int TimesReceived(params byte[] command)
         {
             byte[] all = Received;
             return Enumerable.Range(0, Math.Max(0, all.Length - command.Length + 1))
-                .Any(i => all.Skip(i).Take(command.Length).SequenceEqual(command));
+                .Count(i => all.Skip(i).Take(command.Length).SequenceEqual(command));
         }
 
         public static void Send(params byte[] bytes)
@@ -53,7 +57,7 @@ namespace Tests
                 int start = ReadByte(input);
                 if (start != 0) continue;
                 int first = ReadByte(input), second = ReadByte(input);
-                if (first == 255 && second == 254) Send(255, 253, 254);
+                if (first == 255 && second == 254) Send(ReleaseAnswer);
                 else if (first != 255 && SettingsAnswer != null) Send(SettingsAnswer);
             }
         }

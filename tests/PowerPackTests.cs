@@ -1,6 +1,6 @@
 using System.IO.Ports;
 using System.Linq;
-using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Drawing;
 using System.Windows.Forms;
@@ -31,6 +31,14 @@ namespace Tests
                 h.WaitForMessage("使用するCOMポートを選択してください。");
                 Assert.True(h.Get<Button>("Connect").Enabled);
                 Assert.True(h.Get<ComboBox>("comboBox1").Enabled);
+
+                // A port unplugged after it was listed cannot be opened.
+                var ports = h.Get<ComboBox>("comboBox1");
+                ports.SelectedIndex = ports.Items.Add("/dev/ttyACM9");
+                h.Get<Button>("Connect").PerformClick();
+                h.WaitForMessage("/dev/ttyACM9との接続に失敗しました");
+                Assert.True(h.Get<Button>("Connect").Enabled);
+                Assert.True(ports.Enabled);
 
                 h.ConnectToPack();
                 Assert.True(h.Get<SerialPort>("serialPort1").IsOpen);
@@ -77,6 +85,16 @@ namespace Tests
                 Assert.True(Pack.HasReceived(0, 10, 3));
                 Pack.SettingsAnswer = new byte[] { 255, 253, 1 };
                 Send("列車を完全に停止させてから送信してください。");
+
+                // Windows raises DataReceived on a worker thread for the status frames that arrive
+                // while the reply is awaited.
+                Pack.SettingsAnswer = new byte[] { 255, 253, 0, 255, 254, 7, 0, 0 };
+                bool sending = true;
+                Task reader = Task.Run(() => { while (Volatile.Read(ref sending)) h.RaiseDataReceived(); });
+                for (int i = 0; i < 20; i++) Send("正常に送信しました。");
+                h.WaitFor(() => h.Get<SerialPort>("serialPort1").BytesToRead == 0, "the frames to be read");
+                Volatile.Write(ref sending, false);
+                reader.Wait();
                 Pack.SettingsAnswer = null;
                 Send("送信に失敗しました。");
             });
@@ -89,26 +107,21 @@ namespace Tests
             {
                 h.ConnectToPack();
                 var port = h.Get<SerialPort>("serialPort1");
-                // Mono never raises DataReceived: this plays Windows' part, on a worker thread as
-                // Windows does, and then once on the UI thread.
-                MethodInfo raise = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance,
-                    null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
-                var args = (SerialDataReceivedEventArgs)typeof(SerialDataReceivedEventArgs)
-                    .GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(SerialData) }, null)
-                    .Invoke(new object[] { SerialData.Chars });
+                // DataReceived is raised on a worker thread as Windows does, and then once on the UI
+                // thread.
                 var speed = h.Get<TextBox>("speedtext");
                 var notch = h.Get<Label>("notchtext");
 
                 Pack.Send(255, 254, 8, 255, 45);
                 h.WaitFor(() => port.BytesToRead >= 5, "the status frame");
-                Task.Run(() => raise.Invoke(port, new object[] { args })).Wait();
+                Task.Run(() => h.RaiseDataReceived()).Wait();
                 h.WaitFor(() => speed.Text == "300 ", "the speed");
                 Assert.Equal("P1", notch.Text);
                 Assert.Equal(Color.Blue, notch.ForeColor);
 
                 Pack.Send(255, 254, 1, 0, 0);
                 h.WaitFor(() => port.BytesToRead >= 5, "the status frame");
-                raise.Invoke(port, new object[] { args });
+                h.RaiseDataReceived();
                 Assert.Equal("0 ", speed.Text);
                 Assert.Equal("EB", notch.Text);
                 Assert.Equal(Color.Red, notch.ForeColor);
