@@ -84,6 +84,19 @@ namespace Tests
                 new[] { dataReceived.GetType() }, null).Invoke(port, new object[] { dataReceived });
         }
 
+        /// <summary>
+        /// Runs body while a worker thread raises DataReceived over and over, as Windows does while
+        /// status frames keep arriving.
+        /// </summary>
+        public void WhileFramesArrive(Action body)
+        {
+            bool arriving = true;
+            var reader = System.Threading.Tasks.Task.Run(() => { while (Volatile.Read(ref arriving)) RaiseDataReceived(); });
+            try { body(); }
+            finally { Volatile.Write(ref arriving, false); }
+            reader.Wait();
+        }
+
         static readonly object dataReceived = typeof(System.IO.Ports.SerialDataReceivedEventArgs)
             .GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(System.IO.Ports.SerialData) }, null)
             .Invoke(new object[] { System.IO.Ports.SerialData.Chars });

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.IO.Ports;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -53,19 +51,18 @@ namespace Tests
 
                 // The pack goes on reporting after it confirms, and Windows raises DataReceived for
                 // that on a worker thread: the confirmation is still read at the first try.
-                bool driving = true;
-                Task reader = Task.Run(() => { while (Volatile.Read(ref driving)) h.RaiseDataReceived(); });
-                for (int i = 0; i < 10; i++)
+                h.WhileFramesArrive(() =>
                 {
-                    h.Get<CheckBox>("useZUIKI").Checked = true;
-                    Lever("500 6", "EB", 1);
-                    Pack.ReleaseAnswer = new byte[] { 255, 253, 254, 255, 254, 7, 0, 0 };
-                    h.Get<CheckBox>("useZUIKI").Checked = false;
-                    h.WaitFor(() => h.Get<SerialPort>("serialPort1").BytesToRead == 0, "the frame to be read");
-                    Assert.Equal(1, Pack.TimesReceived(0, 255, 254));
-                }
-                Volatile.Write(ref driving, false);
-                reader.Wait();
+                    for (int i = 0; i < 10; i++)
+                    {
+                        h.Get<CheckBox>("useZUIKI").Checked = true;
+                        Lever("500 6", "EB", 1);
+                        Pack.ReleaseAnswer = new byte[] { 255, 253, 254, 255, 254, 7, 0, 0 };
+                        h.Get<CheckBox>("useZUIKI").Checked = false;
+                        h.WaitFor(() => h.Get<SerialPort>("serialPort1").BytesToRead == 0, "the frame to be read");
+                        Assert.Equal(1, Pack.TimesReceived(0, 255, 254));
+                    }
+                });
             });
         }
 

@@ -1,6 +1,5 @@
 using System.IO.Ports;
 using System.Linq;
-using System.Threading;
 using System.Threading.Tasks;
 using System.Drawing;
 using System.Windows.Forms;
@@ -89,12 +88,11 @@ namespace Tests
                 // Windows raises DataReceived on a worker thread for the status frames that arrive
                 // while the reply is awaited.
                 Pack.SettingsAnswer = new byte[] { 255, 253, 0, 255, 254, 7, 0, 0 };
-                bool sending = true;
-                Task reader = Task.Run(() => { while (Volatile.Read(ref sending)) h.RaiseDataReceived(); });
-                for (int i = 0; i < 20; i++) Send("正常に送信しました。");
-                h.WaitFor(() => h.Get<SerialPort>("serialPort1").BytesToRead == 0, "the frames to be read");
-                Volatile.Write(ref sending, false);
-                reader.Wait();
+                h.WhileFramesArrive(() =>
+                {
+                    for (int i = 0; i < 20; i++) Send("正常に送信しました。");
+                    h.WaitFor(() => h.Get<SerialPort>("serialPort1").BytesToRead == 0, "the frames to be read");
+                });
                 Pack.SettingsAnswer = null;
                 Send("送信に失敗しました。");
             });
