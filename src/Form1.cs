@@ -79,12 +79,12 @@ namespace PPOperator_ver2_00
 
                     if (serialPort1.IsOpen)
                     {
-                        MessageBox.Show(serialPort1.PortName.ToString() + "と接続しました");
+                        MessageBox.Show(serialPort1.PortName + "と接続しました");
                         Disconnect.Enabled = true;
                     }
                     else
                     {
-                        MessageBox.Show(serialPort1.PortName.ToString() + "との接続に失敗しました");
+                        MessageBox.Show(serialPort1.PortName + "との接続に失敗しました");
                         Connect.Enabled = true;
                         comboBox1.Enabled = true;
                     }
@@ -130,7 +130,7 @@ namespace PPOperator_ver2_00
 
             // Speed arrives as two bytes that are added, not shifted, so the displayed range is 0
             // to 510. For example, 255 and 45 show as 300.
-            spd = (int)spd1 + (int)spd2;
+            spd = spd1 + spd2;
 
             // Writespeed and Writenotch read the shared fields when they run, not when they are
             // queued, so a newer frame may already have replaced them.
@@ -531,7 +531,7 @@ namespace PPOperator_ver2_00
                 Zmas(-1);
                 _joy?.Dispose();
                 _joy = null;
-                joystickGuid = System.Guid.Empty;
+                joystickGuid = Guid.Empty;
 
                 ZUIKINotch.Text = "NOT USE";
                 return;
