@@ -202,9 +202,9 @@ namespace PPOperator_ver2_00
             // 254.
             if (Chat < 1 || Chat > 255) return -3;
             if (Sound == 0) return -2;
-            byte[] A = BitConverter.GetBytes(0);
-            byte[] B = BitConverter.GetBytes(Chat);
-            byte[] C = BitConverter.GetBytes(Sound);
+            byte[] zeroBytes = BitConverter.GetBytes(0);
+            byte[] chatBytes = BitConverter.GetBytes(Chat);
+            byte[] soundBytes = BitConverter.GetBytes(Sound);
 
             // The status frame reader waits while the reply is awaited, so it cannot take its bytes.
             lock (serialPort1)
@@ -217,9 +217,9 @@ namespace PPOperator_ver2_00
 
                 try
                 {
-                    serialPort1.Write(A, 0, 1);
-                    serialPort1.Write(B, 0, 1);
-                    serialPort1.Write(C, 0, 1);
+                    serialPort1.Write(zeroBytes, 0, 1);
+                    serialPort1.Write(chatBytes, 0, 1);
+                    serialPort1.Write(soundBytes, 0, 1);
 
                     // The loop spins without sleeping, so the limit is 100000 polls, not a fixed time.
                     // Its real duration depends on CPU speed.
@@ -240,16 +240,16 @@ namespace PPOperator_ver2_00
                                 }
                                 else
                                 {
-                                    serialPort1.Write(A, 0, 1);
-                                    serialPort1.Write(B, 0, 1);
-                                    serialPort1.Write(C, 0, 1);
+                                    serialPort1.Write(zeroBytes, 0, 1);
+                                    serialPort1.Write(chatBytes, 0, 1);
+                                    serialPort1.Write(soundBytes, 0, 1);
                                 }
                             }
                             else
                             {
-                                serialPort1.Write(A, 0, 1);
-                                serialPort1.Write(B, 0, 1);
-                                serialPort1.Write(C, 0, 1);
+                                serialPort1.Write(zeroBytes, 0, 1);
+                                serialPort1.Write(chatBytes, 0, 1);
+                                serialPort1.Write(soundBytes, 0, 1);
                             }
                         }
                     }
@@ -277,8 +277,6 @@ namespace PPOperator_ver2_00
                 int time;
                 try
                 {
-                    // Only the low byte of ZNotch is sent; notch codes stay within 1 to 15.
-                    byte[] D = BitConverter.GetBytes(ZNotch);
                     serialPort1.Write(BitConverter.GetBytes(0), 0, 1);
                     serialPort1.Write(BitConverter.GetBytes(255), 0, 1);
                     if (type == -1)
@@ -326,7 +324,8 @@ namespace PPOperator_ver2_00
                             ZUIKIusing.Visible = false;
                         }
                     }
-                    else serialPort1.Write(D, 0, 1);
+                    // Only the low byte of ZNotch is sent; notch codes stay within 1 to 15.
+                    else serialPort1.Write(BitConverter.GetBytes(ZNotch), 0, 1);
                 }
                 catch (TimeoutException)
                 {
